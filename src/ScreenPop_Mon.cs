@@ -56,6 +56,13 @@ internal static class StringResolver
       private static byte[] key;
 
       private static int count;
+
+      public static string GetString(int id)
+      {
+          // The encoded string data is not part of this source.
+          string value;
+          return cache.TryGetValue(id, out value) ? value : string.Empty;
+      }
   }
 
 public static class AppDefaults
