@@ -72,8 +72,7 @@ public static class AppDefaults
       /// </summary>
       public static string DefaultText = StringResolver.GetString(2088979376);
 
-
-    public static int SchemaVersion = 1;
+      public static int SchemaVersion = 1;
 
       public static string Suffix = string.Empty;
   }
